@@ -22,10 +22,9 @@ namespace Registry_File_Cleaner
         {
             // Creating the folder when it is missing lets the SetAttributes and GetFiles calls
             // below run without a missing-path exception.
-            DirectoryInfo dir = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.Cookies));
-         
             try
             {
+                DirectoryInfo dir = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.Cookies));
                 //cookies folder
                 if (!dir.Exists)
                 {
@@ -69,10 +68,9 @@ namespace Registry_File_Cleaner
         /// </summary>
         public void RemoveRecent()
         {
-            DirectoryInfo dir = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.Recent));
-           
             try
             {
+                DirectoryInfo dir = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.Recent));
                 //recent folder
                 if (!dir.Exists)
                 {
@@ -110,9 +108,9 @@ namespace Registry_File_Cleaner
         /// </summary>
         public void RemoveHistory()
         {
-            DirectoryInfo dir = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.History));
             try
             {
+                DirectoryInfo dir = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.History));
                 //history folder
                 if (!dir.Exists)
                 {
@@ -153,10 +151,9 @@ namespace Registry_File_Cleaner
         /// </summary>
         public void RemoveCache()
         {
-            DirectoryInfo dir = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.InternetCache));
-
             try
             {
+                DirectoryInfo dir = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.InternetCache));
                 //cache folder
                 if (!dir.Exists)
                 {
@@ -449,28 +446,28 @@ namespace Registry_File_Cleaner
 
                 if (CheckBox2.CheckState == CheckState.Checked)
                 {
-                    RemoveHistory();
+                    RemoveRecent();
                     PictureBox2.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
                     CheckBox2.Enabled = false;
                 }
 
                 if (CheckBox3.CheckState == CheckState.Checked)
                 {
-                    RemoveRecent();
+                    RemoveTemp();
                     PictureBox3.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
                     CheckBox3.Enabled = false;
                 }
 
                 if (CheckBox4.CheckState == CheckState.Checked)
                 {
-                    RemoveCache();
+                    RemoveHistory();
                     PictureBox4.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
                     CheckBox4.Enabled = false;
                 }
 
                 if (CheckBox5.CheckState == CheckState.Checked)
                 {
-                    RemoveTemp();
+                    RemoveCache();
                     PictureBox5.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
                     CheckBox5.Enabled = false;
                 }
@@ -479,7 +476,7 @@ namespace Registry_File_Cleaner
                 {
                     // The registry removers have no try block of their own. An exception here
                     // escapes the click handler, and the tasks after it in this method do not run.
-                    Removeurls();
+                    RemoveDialog();
                     PictureBox6.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
                     CheckBox6.Enabled = false;
                 }
@@ -500,14 +497,14 @@ namespace Registry_File_Cleaner
 
                 if (CheckBox9.CheckState == CheckState.Checked)
                 {
-                    RemoveDialog();
+                    RemoveStream();
                     PictureBox9.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
                     CheckBox9.Enabled = false;
                 }
 
                 if (CheckBox10.CheckState == CheckState.Checked)
                 {
-                    RemoveStream();
+                    Removeurls();
                     PictureBox10.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
                     CheckBox10.Enabled = false;
                 }
@@ -520,47 +517,47 @@ namespace Registry_File_Cleaner
 
                 if (!CheckBox2.Enabled)
                 {
-                    PictureBox1.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
+                    PictureBox2.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
                 }
 
                 if (!CheckBox3.Enabled)
                 {
-                    PictureBox1.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
+                    PictureBox3.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
                 }
 
                 if (!CheckBox4.Enabled)
                 {
-                    PictureBox1.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
+                    PictureBox4.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
                 }
 
                 if (!CheckBox5.Enabled)
                 {
-                    PictureBox1.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
+                    PictureBox5.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
                 }
 
                 if (!CheckBox6.Enabled)
                 {
-                    PictureBox1.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
+                    PictureBox6.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
                 }
 
                 if (!CheckBox7.Enabled)
                 {
-                    PictureBox1.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
+                    PictureBox7.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
                 }
 
                 if (!CheckBox8.Enabled)
                 {
-                    PictureBox1.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
+                    PictureBox8.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
                 }
 
                 if (!CheckBox9.Enabled)
                 {
-                    PictureBox1.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
+                    PictureBox9.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
                 }
 
                 if (!CheckBox10.Enabled)
                 {
-                    PictureBox1.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
+                    PictureBox10.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
                 }
             }
         }
@@ -627,47 +624,47 @@ namespace Registry_File_Cleaner
 
             if (!CheckBox2.Enabled)
             {
-                PictureBox1.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
+                PictureBox2.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
             }
 
             if (!CheckBox3.Enabled)
             {
-                PictureBox1.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
+                PictureBox3.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
             }
 
             if (!CheckBox4.Enabled)
             {
-                PictureBox1.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
+                PictureBox4.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
             }
 
             if (!CheckBox5.Enabled)
             {
-                PictureBox1.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
+                PictureBox5.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
             }
 
             if (!CheckBox6.Enabled)
             {
-                PictureBox1.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
+                PictureBox6.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
             }
 
             if (!CheckBox7.Enabled)
             {
-                PictureBox1.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
+                PictureBox7.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
             }
 
             if (!CheckBox8.Enabled)
             {
-                PictureBox1.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
+                PictureBox8.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
             }
 
             if (!CheckBox9.Enabled)
             {
-                PictureBox1.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
+                PictureBox9.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
             }
 
             if (!CheckBox10.Enabled)
             {
-                PictureBox1.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
+                PictureBox10.Image = Registry_File_Cleaner.My.Resources.Resources.selected;
             }
         }
 
@@ -685,60 +682,39 @@ namespace Registry_File_Cleaner
         private void tmrde_Tick(object sender, EventArgs e)
         {
             //if folder doesnt exist
-            if (Label2.Text == "")
-            {
-                CheckBox1.Enabled = false;
-                Label2.Text = "Folder doesn't exist";
-            }
-
-            // Any label text other than the message re-enables the box on every tick. This also
-            // re-enables a box that Button1_Click disabled after its task finished.
-            if (Label2.Text != "Folder doesn't exist")
-                CheckBox1.Enabled = true;
-
-
-            //if folder doesnt exist
             if (Label3.Text == "")
             {
-                CheckBox2.Enabled = false;
+                CheckBox1.Enabled = false;
                 Label3.Text = "Folder doesn't exist";
             }
-
-            if (Label3.Text != "Folder doesn't exist")
-                CheckBox2.Enabled = true;
-
-
-            //if folder doesnt exist
-            if (Label4.Text == "")
-            {
-                Label4.Text = "Folder doesn't exist";
-                CheckBox3.Enabled = false;
-            }
-
-            if (Label4.Text != "Folder doesn't exist")
-                CheckBox3.Enabled = true;
-
 
             //if folder doesnt exist
             if (Label5.Text == "")
             {
+                CheckBox2.Enabled = false;
                 Label5.Text = "Folder doesn't exist";
-                CheckBox4.Enabled = false;
             }
-
-            if (Label5.Text != "Folder doesn't exist")
-                CheckBox4.Enabled = true;
-
 
             //if folder doesnt exist
             if (Label8.Text == "")
             {
                 Label8.Text = "Folder doesn't exist";
-                CheckBox5.Enabled = false;
+                CheckBox3.Enabled = false;
             }
 
-            if (Label8.Text != "Folder doesn't exist")
-                CheckBox5.Enabled = true;
+            //if folder doesnt exist
+            if (Label4.Text == "")
+            {
+                Label4.Text = "Folder doesn't exist";
+                CheckBox4.Enabled = false;
+            }
+
+            //if folder doesnt exist
+            if (Label6.Text == "")
+            {
+                Label6.Text = "Folder doesn't exist";
+                CheckBox5.Enabled = false;
+            }
         }
 
         /// <summary>

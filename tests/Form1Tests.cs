@@ -15,6 +15,8 @@ namespace Registry_File_Cleaner.Tests
     {
         const string Explorer = @"Software\Microsoft\Windows\CurrentVersion\Explorer\";
         static readonly string Profile = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "Profile");
+        static readonly string[] Lists = { @"Software\Microsoft\Internet Explorer\TypedURLs",
+            Explorer + "RunMRU", Explorer + "RecentDocs", Explorer + "ComDlg32", Explorer + "StreamMRU" };
         static readonly string Temp = @"C:\Documents and Settings\" + Environment.UserName + @"\Local Settings\Temp";
         readonly Form1 form = new Form1();
 
@@ -73,20 +75,13 @@ namespace Registry_File_Cleaner.Tests
         [Fact]
         public void RegistryTasksEachRemoveOnlyTheirOwnSubkey()
         {
-            var tasks = new Tuple<Action, string>[]
-            {
-                Tuple.Create<Action, string>(form.Removeurls, @"Software\Microsoft\Internet Explorer\TypedURLs"),
-                Tuple.Create<Action, string>(form.RemoveRecentFiles, Explorer + "RunMRU"),
-                Tuple.Create<Action, string>(form.RemoveDocuments, Explorer + "RecentDocs"),
-                Tuple.Create<Action, string>(form.RemoveDialog, Explorer + "ComDlg32"),
-                Tuple.Create<Action, string>(form.RemoveStream, Explorer + "StreamMRU"),
-            };
+            Action[] tasks = { form.Removeurls, form.RemoveRecentFiles, form.RemoveDocuments, form.RemoveDialog, form.RemoveStream };
             for (int i = 0; i < tasks.Length; i++)
             {
-                Assert.True(KeyExists(tasks[i].Item2), tasks[i].Item2);
-                tasks[i].Item1();
-                Assert.False(KeyExists(tasks[i].Item2), tasks[i].Item2);
-                Assert.True(KeyExists(i + 1 < tasks.Length ? tasks[i + 1].Item2 : Explorer + "Shell Folders"));
+                Assert.True(KeyExists(Lists[i]), Lists[i]);
+                tasks[i]();
+                Assert.False(KeyExists(Lists[i]), Lists[i]);
+                Assert.True(KeyExists(i + 1 < tasks.Length ? Lists[i + 1] : Explorer + "Shell Folders"));
             }
         }
 
@@ -154,6 +149,52 @@ namespace Registry_File_Cleaner.Tests
             form.Button3.PerformClick();
             Pump(100);
             Assert.False(form.Visible);
+        }
+
+        [Fact]
+        public void StartRunsEachTickedTaskOnYesOnly()
+        {
+            ShowForm();
+            CheckBox[] ticked = { form.CheckBox1, form.CheckBox3, form.CheckBox6, form.CheckBox10 };
+            foreach (CheckBox box in ticked)
+                box.Checked = true;
+            Pump(600);
+            WhenOpened(open => open.DialogResult = DialogResult.No);
+            form.Button1.PerformClick();
+            Assert.All(Lists, name => Assert.True(KeyExists(name), name));
+            Assert.True(Directory.Exists(Temp));
+            Assert.All(ticked, box => Assert.True(box.Enabled, box.Name));
+
+            WhenOpened(open => open.DialogResult = DialogResult.Yes);
+            form.Button1.PerformClick();
+            Pump(600);
+            Assert.False(KeyExists(Lists[0]));
+            Assert.False(KeyExists(Explorer + "ComDlg32"));
+            Assert.True(KeyExists(Explorer + "RunMRU"));
+            Assert.True(KeyExists(Explorer + "RecentDocs"));
+            Assert.True(KeyExists(Explorer + "StreamMRU"));
+            Assert.False(Directory.Exists(Temp));
+            Assert.All(ticked, box => Assert.False(box.Enabled, box.Name));
+        }
+
+        [Fact]
+        public void StartCompleteTaskClearsEveryListAndTheTempFolder()
+        {
+            ShowForm();
+            WhenOpened(open => open.DialogResult = DialogResult.Yes);
+            form.Button2.PerformClick();
+            Assert.All(Lists, name => Assert.False(KeyExists(name), name));
+            Assert.False(Directory.Exists(Temp));
+        }
+
+        [Fact]
+        public void ABoxWhoseFolderIsMissingIsDisabled()
+        {
+            Directory.Delete(Path.Combine(Profile, "Recent"), true);
+            ShowForm();
+            Assert.False(form.CheckBox2.Enabled);
+            Assert.Equal("Folder doesn't exist", form.Label5.Text);
+            Assert.All(new[] { form.CheckBox1, form.CheckBox3, form.CheckBox4, form.CheckBox5 }, box => Assert.True(box.Enabled, box.Name));
         }
     }
 }
