@@ -2,23 +2,6 @@ namespace Registry_File_Cleaner
 {
     partial class About
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            try
-            {
-                if (disposing && components != null)
-                {
-                    components.Dispose();
-                }
-            }
-            finally
-            {
-                base.Dispose(disposing);
-            }
-        }
-
         private void InitializeComponent()
         {
             this.Label1 = new System.Windows.Forms.Label();
