@@ -239,9 +239,10 @@ namespace Registry_File_Cleaner
             //windows subtree for urls
             Microsoft.Win32.RegistryKey regkey1 = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Internet Explorer", true);
             //creates subtree so we can built tree
-            regkey1.CreateSubKey("TypedURLs");
+            regkey1.CreateSubKey("TypedURLs").Close();
             //deletes the whole subtree
             regkey1.DeleteSubKeyTree("TypedURLs");
+            regkey1.Close();
         }
 
         /// <summary>
@@ -253,9 +254,10 @@ namespace Registry_File_Cleaner
             //windows subtree for run history
             Microsoft.Win32.RegistryKey regkey1 = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer", true);
             //creates subtree so we can built tree
-            regkey1.CreateSubKey("RunMRU");
+            regkey1.CreateSubKey("RunMRU").Close();
             //deletes the whole subtree
             regkey1.DeleteSubKeyTree("RunMRU");
+            regkey1.Close();
         }
 
         /// <summary>
@@ -266,9 +268,10 @@ namespace Registry_File_Cleaner
             //windows subtree for recent docs
             Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer", true);
             //creates subtree so we can built tree
-            regkey.CreateSubKey("RecentDocs");
+            regkey.CreateSubKey("RecentDocs").Close();
             //deletes the whole subtree
             regkey.DeleteSubKeyTree("RecentDocs");
+            regkey.Close();
         }
 
         /// <summary>
@@ -279,9 +282,10 @@ namespace Registry_File_Cleaner
             //windows subtree for dialogs
             Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer", true);
             //creates subtree so we can built tree
-            regkey.CreateSubKey("ComDlg32");
+            regkey.CreateSubKey("ComDlg32").Close();
             //deletes the whole subtree
             regkey.DeleteSubKeyTree("ComDlg32");
+            regkey.Close();
         }
 
         /// <summary>
@@ -292,9 +296,10 @@ namespace Registry_File_Cleaner
             //windows subtree for stream
             Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer", true);
             //creates subtree so we can built tree
-            regkey.CreateSubKey("StreamMRU");
+            regkey.CreateSubKey("StreamMRU").Close();
             //deletes the whole subtree
             regkey.DeleteSubKeyTree("StreamMRU");
+            regkey.Close();
             
         }
 
@@ -598,6 +603,7 @@ namespace Registry_File_Cleaner
             {
                 Label8.Text = @"C:\Documents and Settings\" + System.Environment.UserName + @"\Local Settings\Temp";
             }
+            dir.Close();
         }
 
         /// <summary>
@@ -742,21 +748,21 @@ namespace Registry_File_Cleaner
                     if (dialogResult == MsgBoxResult.Yes)
                     {
                         //urls
-                        regkey.CreateSubKey("TypedURLs");
+                        regkey.CreateSubKey("TypedURLs").Close();
                         // Each subkey is created just before its delete, so DeleteSubKeyTree does
                         // not throw when the key is already gone.
                         regkey.DeleteSubKeyTree("TypedURLs");
                         //recent files
-                        regkey1.CreateSubKey("RunMRU");
+                        regkey1.CreateSubKey("RunMRU").Close();
                         regkey1.DeleteSubKeyTree("RunMRU");
                         //recents docs
-                        regkey1.CreateSubKey("RecentDocs");
+                        regkey1.CreateSubKey("RecentDocs").Close();
                         regkey1.DeleteSubKeyTree("RecentDocs");
                         //dialogs
-                        regkey1.CreateSubKey("ComDlg32");
+                        regkey1.CreateSubKey("ComDlg32").Close();
                         regkey1.DeleteSubKeyTree("ComDlg32");
                         //stream
-                        regkey1.CreateSubKey("StreamMRU");
+                        regkey1.CreateSubKey("StreamMRU").Close();
                         regkey1.DeleteSubKeyTree("StreamMRU");
                         // The folder removers catch their own errors, so one failing folder does
                         // not stop the next.
@@ -767,6 +773,9 @@ namespace Registry_File_Cleaner
                         RemoveTemp();
                     }
                 }
+                dir.Close();
+                regkey.Close();
+                regkey1.Close();
 
             }
             catch
