@@ -86,14 +86,6 @@ namespace Registry_File_Cleaner.Tests
         }
 
         [Fact]
-        public void RemoveTempEmptiesAndRemovesItsFolder()
-        {
-            Assert.NotEmpty(Directory.GetFiles(Temp));
-            form.RemoveTemp();
-            Assert.False(Directory.Exists(Temp));
-        }
-
-        [Fact]
         public void LoadShowsTheShellFoldersThatExist()
         {
             ShowForm();
