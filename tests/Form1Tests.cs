@@ -22,7 +22,7 @@ namespace Registry_File_Cleaner.Tests
 
         public Form1Tests()
         {
-            string seed = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed-profile.sh");
+            string seed = Path.Combine(Path.GetDirectoryName(typeof(Form1Tests).Assembly.Location), "seed-profile.sh");
             Process.Start(new ProcessStartInfo("bash", "\"" + seed + "\"") { UseShellExecute = false }).WaitForExit();
         }
 

@@ -9,6 +9,8 @@ tests="$PWD/bin/Release/net48/Registry_File_Cleaner.Tests.dll"
 home=$(mktemp -d)
 trap 'rm -rf "$home"' EXIT
 cd "$home"
-HOME="$home" xvfb-run -a mono "$runner" "$tests" -parallel none | tee out.txt
+# -noreset: Xvfb refuses connections while it resets after a client leaves; -noappdomain: Mono
+# can hang unloading the tests' domain at the end
+HOME="$home" xvfb-run -a -s -noreset mono "$runner" "$tests" -parallel none -noappdomain | tee out.txt
 # the closing line in the plain form: N passed, N failed
 awk '/Total: /{gsub(",","");for(i=1;i<NF;i++)v[$i]=$(i+1);print v["Total:"]-v["Failed:"]-v["Errors:"]-v["Skipped:"]" passed, "v["Failed:"]+v["Errors:"]" failed"}' out.txt
