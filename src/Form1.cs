@@ -744,34 +744,30 @@ namespace Registry_File_Cleaner
                 //when ready to delete tracks
                 if (dialogResult == MsgBoxResult.Yes)
                 {
-                    //when yes
-                    if (dialogResult == MsgBoxResult.Yes)
-                    {
-                        //urls
-                        regkey.CreateSubKey("TypedURLs").Close();
-                        // Each subkey is created just before its delete, so DeleteSubKeyTree does
-                        // not throw when the key is already gone.
-                        regkey.DeleteSubKeyTree("TypedURLs");
-                        //recent files
-                        regkey1.CreateSubKey("RunMRU").Close();
-                        regkey1.DeleteSubKeyTree("RunMRU");
-                        //recents docs
-                        regkey1.CreateSubKey("RecentDocs").Close();
-                        regkey1.DeleteSubKeyTree("RecentDocs");
-                        //dialogs
-                        regkey1.CreateSubKey("ComDlg32").Close();
-                        regkey1.DeleteSubKeyTree("ComDlg32");
-                        //stream
-                        regkey1.CreateSubKey("StreamMRU").Close();
-                        regkey1.DeleteSubKeyTree("StreamMRU");
-                        // The folder removers catch their own errors, so one failing folder does
-                        // not stop the next.
-                        RemoveCookies();
-                        RemoveHistory();
-                        RemoveRecent();
-                        RemoveCache();
-                        RemoveTemp();
-                    }
+                    //urls
+                    regkey.CreateSubKey("TypedURLs").Close();
+                    // Each subkey is created just before its delete, so DeleteSubKeyTree does
+                    // not throw when the key is already gone.
+                    regkey.DeleteSubKeyTree("TypedURLs");
+                    //recent files
+                    regkey1.CreateSubKey("RunMRU").Close();
+                    regkey1.DeleteSubKeyTree("RunMRU");
+                    //recents docs
+                    regkey1.CreateSubKey("RecentDocs").Close();
+                    regkey1.DeleteSubKeyTree("RecentDocs");
+                    //dialogs
+                    regkey1.CreateSubKey("ComDlg32").Close();
+                    regkey1.DeleteSubKeyTree("ComDlg32");
+                    //stream
+                    regkey1.CreateSubKey("StreamMRU").Close();
+                    regkey1.DeleteSubKeyTree("StreamMRU");
+                    // The folder removers catch their own errors, so one failing folder does
+                    // not stop the next.
+                    RemoveCookies();
+                    RemoveHistory();
+                    RemoveRecent();
+                    RemoveCache();
+                    RemoveTemp();
                 }
                 dir.Close();
                 regkey.Close();
