@@ -32,7 +32,7 @@ namespace Registry_File_Cleaner
                     dir.Create();
                 }
                 //sets the attribue to normal
-                File.SetAttributes(Environment.GetFolderPath(Environment.SpecialFolder.Cookies).ToString(), FileAttributes.Normal);
+                File.SetAttributes(Environment.GetFolderPath(Environment.SpecialFolder.Cookies), FileAttributes.Normal);
                 //gets the file list
                 String[] flist = Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.Cookies));
 
@@ -78,7 +78,7 @@ namespace Registry_File_Cleaner
                     dir.Create();
                 }
                 //sets the attribute to normal
-                File.SetAttributes(Environment.GetFolderPath(Environment.SpecialFolder.Recent).ToString(), FileAttributes.Normal);
+                File.SetAttributes(Environment.GetFolderPath(Environment.SpecialFolder.Recent), FileAttributes.Normal);
                 //strings the file list for us
                 String[] flist = Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.Recent));
 
@@ -118,7 +118,7 @@ namespace Registry_File_Cleaner
                     dir.Create();
                 }
                 //sets the attribute to normal
-                File.SetAttributes(Environment.GetFolderPath(Environment.SpecialFolder.History).ToString(), FileAttributes.Normal);
+                File.SetAttributes(Environment.GetFolderPath(Environment.SpecialFolder.History), FileAttributes.Normal);
                 //gets the file list
                 String[] flist = Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.History));
 
@@ -161,7 +161,7 @@ namespace Registry_File_Cleaner
                     dir.Create();
                 }
                 //sets the attribute to normal
-                File.SetAttributes(Environment.GetFolderPath(Environment.SpecialFolder.InternetCache).ToString(), FileAttributes.Normal);
+                File.SetAttributes(Environment.GetFolderPath(Environment.SpecialFolder.InternetCache), FileAttributes.Normal);
                 //gets the file list
                 String[] flist = Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.InternetCache));
 
@@ -580,7 +580,6 @@ namespace Registry_File_Cleaner
             {
                 Label3.Text = dir.GetValue("Cookies", "").ToString();
             }
-            string path;
             if (Directory.Exists(dir.GetValue("History", "").ToString()))//sets the history folder link
             {
                 Label4.Text = dir.GetValue("History", "").ToString();
@@ -590,10 +589,10 @@ namespace Registry_File_Cleaner
                 Label5.Text = dir.GetValue("Recent", "").ToString();
             }
             //sets the cache folder link
-            path = dir.GetValue("Cache", "").ToString();
+            string path = dir.GetValue("Cache", "").ToString();
             if (Directory.Exists(path))
             {
-                Label6.Text = dir.GetValue("Cache", "").ToString();
+                Label6.Text = path;
             }
 
             // Uses the same fixed profile layout as RemoveTemp, so the label reports exactly the
@@ -601,7 +600,7 @@ namespace Registry_File_Cleaner
             string tempsettings = @"C:\Documents and Settings\" + System.Environment.UserName + @"\Local Settings\Temp";
             if (Directory.Exists(tempsettings))
             {
-                Label8.Text = @"C:\Documents and Settings\" + System.Environment.UserName + @"\Local Settings\Temp";
+                Label8.Text = tempsettings;
             }
             dir.Close();
         }
