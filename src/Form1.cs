@@ -237,12 +237,12 @@ namespace Registry_File_Cleaner
         public void Removeurls()
         {
             //windows subtree for urls
-            Microsoft.Win32.RegistryKey regkey1 = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Internet Explorer", true);
+            Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Internet Explorer", true);
             //creates subtree so we can built tree
-            regkey1.CreateSubKey("TypedURLs").Close();
+            regkey.CreateSubKey("TypedURLs").Close();
             //deletes the whole subtree
-            regkey1.DeleteSubKeyTree("TypedURLs");
-            regkey1.Close();
+            regkey.DeleteSubKeyTree("TypedURLs");
+            regkey.Close();
         }
 
         /// <summary>
@@ -252,12 +252,12 @@ namespace Registry_File_Cleaner
         public void RemoveRecentFiles()
         {
             //windows subtree for run history
-            Microsoft.Win32.RegistryKey regkey1 = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer", true);
+            Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer", true);
             //creates subtree so we can built tree
-            regkey1.CreateSubKey("RunMRU").Close();
+            regkey.CreateSubKey("RunMRU").Close();
             //deletes the whole subtree
-            regkey1.DeleteSubKeyTree("RunMRU");
-            regkey1.Close();
+            regkey.DeleteSubKeyTree("RunMRU");
+            regkey.Close();
         }
 
         /// <summary>
