@@ -575,21 +575,21 @@ namespace Registry_File_Cleaner
         {
             // Precondition: this key must exist. OpenSubKey returns null otherwise, and the
             // GetValue calls throw during load.
-            Microsoft.Win32.RegistryKey dir = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer\Shell Folders", true);
-            if (Directory.Exists(dir.GetValue("Cookies", "").ToString()))//puts cookie folders in for us
+            Microsoft.Win32.RegistryKey shellFolders = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer\Shell Folders", true);
+            if (Directory.Exists(shellFolders.GetValue("Cookies", "").ToString()))//puts cookie folders in for us
             {
-                Label3.Text = dir.GetValue("Cookies", "").ToString();
+                Label3.Text = shellFolders.GetValue("Cookies", "").ToString();
             }
-            if (Directory.Exists(dir.GetValue("History", "").ToString()))//sets the history folder link
+            if (Directory.Exists(shellFolders.GetValue("History", "").ToString()))//sets the history folder link
             {
-                Label4.Text = dir.GetValue("History", "").ToString();
+                Label4.Text = shellFolders.GetValue("History", "").ToString();
             }
-            if (Directory.Exists(dir.GetValue("Recent", "").ToString()))//sets the recent files folder for us
+            if (Directory.Exists(shellFolders.GetValue("Recent", "").ToString()))//sets the recent files folder for us
             {
-                Label5.Text = dir.GetValue("Recent", "").ToString();
+                Label5.Text = shellFolders.GetValue("Recent", "").ToString();
             }
             //sets the cache folder link
-            string path = dir.GetValue("Cache", "").ToString();
+            string path = shellFolders.GetValue("Cache", "").ToString();
             if (Directory.Exists(path))
             {
                 Label6.Text = path;
@@ -602,7 +602,7 @@ namespace Registry_File_Cleaner
             {
                 Label8.Text = tempsettings;
             }
-            dir.Close();
+            shellFolders.Close();
         }
 
         /// <summary>
@@ -733,7 +733,7 @@ namespace Registry_File_Cleaner
             try
             {
                 //sets the reg key
-                Microsoft.Win32.RegistryKey dir = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer\Shell Folders", true);
+                Microsoft.Win32.RegistryKey shellFolders = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer\Shell Folders", true);
                 // These keys are opened before the prompt. If either is missing it is null, and
                 // the first CreateSubKey call throws into the empty catch.
                 Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Internet Explorer", true);
@@ -768,7 +768,7 @@ namespace Registry_File_Cleaner
                     RemoveCache();
                     RemoveTemp();
                 }
-                dir.Close();
+                shellFolders.Close();
                 regkey.Close();
                 regkey1.Close();
 
