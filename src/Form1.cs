@@ -736,30 +736,30 @@ namespace Registry_File_Cleaner
                 Microsoft.Win32.RegistryKey shellFolders = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer\Shell Folders", true);
                 // These keys are opened before the prompt. If either is missing it is null, and
                 // the first CreateSubKey call throws into the empty catch.
-                Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Internet Explorer", true);
-                Microsoft.Win32.RegistryKey regkey1 = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer", true);
+                Microsoft.Win32.RegistryKey internetExplorer = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Internet Explorer", true);
+                Microsoft.Win32.RegistryKey explorer = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer", true);
                 //confim box
                 MsgBoxResult dialogResult = Interaction.MsgBox("Are you sure you wish to delete all tracks from your computer?", MsgBoxStyle.YesNo | MsgBoxStyle.Question, null);
                 //when ready to delete tracks
                 if (dialogResult == MsgBoxResult.Yes)
                 {
                     //urls
-                    regkey.CreateSubKey("TypedURLs").Close();
+                    internetExplorer.CreateSubKey("TypedURLs").Close();
                     // Each subkey is created just before its delete, so DeleteSubKeyTree does
                     // not throw when the key is already gone.
-                    regkey.DeleteSubKeyTree("TypedURLs");
+                    internetExplorer.DeleteSubKeyTree("TypedURLs");
                     //recent files
-                    regkey1.CreateSubKey("RunMRU").Close();
-                    regkey1.DeleteSubKeyTree("RunMRU");
+                    explorer.CreateSubKey("RunMRU").Close();
+                    explorer.DeleteSubKeyTree("RunMRU");
                     //recents docs
-                    regkey1.CreateSubKey("RecentDocs").Close();
-                    regkey1.DeleteSubKeyTree("RecentDocs");
+                    explorer.CreateSubKey("RecentDocs").Close();
+                    explorer.DeleteSubKeyTree("RecentDocs");
                     //dialogs
-                    regkey1.CreateSubKey("ComDlg32").Close();
-                    regkey1.DeleteSubKeyTree("ComDlg32");
+                    explorer.CreateSubKey("ComDlg32").Close();
+                    explorer.DeleteSubKeyTree("ComDlg32");
                     //stream
-                    regkey1.CreateSubKey("StreamMRU").Close();
-                    regkey1.DeleteSubKeyTree("StreamMRU");
+                    explorer.CreateSubKey("StreamMRU").Close();
+                    explorer.DeleteSubKeyTree("StreamMRU");
                     // The folder removers catch their own errors, so one failing folder does
                     // not stop the next.
                     RemoveCookies();
@@ -769,8 +769,8 @@ namespace Registry_File_Cleaner
                     RemoveTemp();
                 }
                 shellFolders.Close();
-                regkey.Close();
-                regkey1.Close();
+                internetExplorer.Close();
+                explorer.Close();
 
             }
             catch
