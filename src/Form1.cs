@@ -784,8 +784,8 @@ namespace Registry_File_Cleaner
         /// </summary>
         private void Button4_Click(object sender, EventArgs e)//when about is clicks it opens the dailog 
         {
-            About my = new About();
-            my.ShowDialog(this);
+            About about = new About();
+            about.ShowDialog(this);
         }
 
 
